@@ -1,0 +1,23 @@
+namespace BelreRio
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM interface that plays sounds chosen from the TELTANOR_SoundIndex enumeration.
+    /// </summary>
+    [ComImport]
+    [TypeLibType((short) 0x10d0), Guid("E814EFC1-0E0B-4727-878D-838FE45EDF08")]
+    public interface _TELTANORSounds
+    {
+        /// <summary>
+        /// Call IsValidIndex before Play to reject indexes the component does not support. The
+        /// index is passed by ref, as in Play.
+        /// </summary>
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)]
+        bool IsValidIndex([In, Out] ref TELTANOR_SoundIndex Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
+        void Play([In, Out] ref TELTANOR_SoundIndex Index);
+    }
+}
