@@ -100,4 +100,9 @@ namespace BelreRio
         [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
         void PutTo([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object Obj);
     }
+
+    [ComImport, Guid("6CC58528-79B3-460A-AB5B-D2AB648E4D21"), CoClass(typeof(TELTANORDrawSettingsClass))]
+    public interface TELTANORDrawSettings : _TELTANORDrawSettings
+    {
+    }
 }

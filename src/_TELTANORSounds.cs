@@ -20,4 +20,16 @@ namespace BelreRio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
         void Play([In, Out] ref TELTANOR_SoundIndex Index);
     }
+
+    /// <summary>
+    /// The sounds that _TELTANORSounds plays: the Windows message-beep sounds.
+    /// </summary>
+    public enum TELTANOR_SoundIndex
+    {
+        TELTANOR_SoundDefault = 0,
+        TELTANOR_SoundHand = 0x10,
+        TELTANOR_SoundQuestion = 0x20,
+        TELTANOR_SoundExclamation = 0x30,
+        TELTANOR_SoundAsterisk = 0x40
+    }
 }

@@ -1,0 +1,14 @@
+// The library's example: each job through BelreRio's interfaces, on the stand-in server.
+using System;
+using BelreRio;
+using BelreRioServer;
+using VB;
+
+// Drawing settings: copied from one picture box to another.
+object source = new PictureBox { BackColor = 0xFFFFFF, ForeColor = 0xFF, DrawWidth = 3, ScaleMode = 3, ScaleWidth = 320.5f, ScaleHeight = 240.25f };
+object target = new PictureBox();
+TELTANORDrawSettings settings = new DrawSettings();
+settings.GetFrom(ref source);
+settings.PutTo(ref target);
+var box = (PictureBox) target;
+Console.WriteLine($"Drawing settings: BackColor {box.BackColor:X6}, ForeColor {box.ForeColor:X6}, DrawWidth {box.DrawWidth}, ScaleMode {box.ScaleMode}, ScaleWidth {box.ScaleWidth}, ScaleHeight {box.ScaleHeight}");
