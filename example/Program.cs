@@ -12,3 +12,15 @@ settings.GetFrom(ref source);
 settings.PutTo(ref target);
 var box = (PictureBox) target;
 Console.WriteLine($"Drawing settings: BackColor {box.BackColor:X6}, ForeColor {box.ForeColor:X6}, DrawWidth {box.DrawWidth}, ScaleMode {box.ScaleMode}, ScaleWidth {box.ScaleWidth}, ScaleHeight {box.ScaleHeight}");
+
+// RGB colour: channels, strings and packed value.
+_QSSRGBColor colour = new RGBColor();
+short red = 255, green = 128, blue = 0;
+colour.set_RedValue(ref red);
+colour.set_GreenValue(ref green);
+colour.set_BlueValue(ref blue);
+Console.WriteLine($"RGB colour: {colour.AsHexString()} or {colour.AsRGBString()}");
+_QSSRGBColor other = new RGBColor();
+string text = "0, 64, 255";
+other.FromRGBString(ref text);
+Console.WriteLine($"RGB colour read from \"{text}\": Value &H{other.get_Value():X6}");
