@@ -24,3 +24,10 @@ _QSSRGBColor other = new RGBColor();
 string text = "0, 64, 255";
 other.FromRGBString(ref text);
 Console.WriteLine($"RGB colour read from \"{text}\": Value &H{other.get_Value():X6}");
+
+// Sounds: check an index, then play it.
+_TELTANORSounds sounds = new Sounds();
+var valid = TELTANOR_SoundIndex.TELTANOR_SoundExclamation;
+var invalid = (TELTANOR_SoundIndex) 5;
+Console.WriteLine($"Sounds: {valid} valid {sounds.IsValidIndex(ref valid)}, 5 valid {sounds.IsValidIndex(ref invalid)}");
+sounds.Play(ref valid);
