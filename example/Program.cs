@@ -31,3 +31,29 @@ var valid = TELTANOR_SoundIndex.TELTANOR_SoundExclamation;
 var invalid = (TELTANOR_SoundIndex) 5;
 Console.WriteLine($"Sounds: {valid} valid {sounds.IsValidIndex(ref valid)}, 5 valid {sounds.IsValidIndex(ref invalid)}");
 sounds.Play(ref valid);
+
+// Control layout: dock controls along the edges of a client, the document takes the rest.
+TELTANORControlLayout layout = new ControlLayout();
+object client = new PictureBox { ScaleWidth = 800, ScaleHeight = 600 };
+object toolbar = new PictureBox { Height = 30 }, statusBar = new PictureBox { Height = 20 };
+object tree = new PictureBox { Width = 200 }, document = new PictureBox();
+float border = 4;
+var top = TELTANOR_CtlLayoutAlignment.TELTANOR_CtlLayoutAlignTop;
+var bottom = TELTANOR_CtlLayoutAlignment.TELTANOR_CtlLayoutAlignBottom;
+var left = TELTANOR_CtlLayoutAlignment.TELTANOR_CtlLayoutAlignLeft;
+layout.set_Client(ref client);
+layout.set_BorderWidth(ref border);
+layout.set_DocumentAreaCtl(ref document);
+layout.AddAlignedCtl(ref toolbar, ref top);
+layout.AddAlignedCtl(ref statusBar, ref bottom);
+layout.AddAlignedCtl(ref tree, ref left);
+foreach (var (name, ctl) in new[] { ("toolbar", toolbar), ("status bar", statusBar), ("tree", tree), ("document", document) })
+    Console.WriteLine($"Control layout: {name} {Rectangle(ctl)}");
+layout.RemoveAlignedCtl(ref tree, ref left);
+Console.WriteLine($"Control layout: document without the tree {Rectangle(document)}");
+
+static string Rectangle(object ctl)
+{
+    var box = (PictureBox) ctl;
+    return $"({box.Left}, {box.Top}, {box.Width}, {box.Height})";
+}

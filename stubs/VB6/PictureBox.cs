@@ -5,6 +5,10 @@ namespace VB
 
     public class PictureBox
     {
+        public float Left { get; set; }
+        public float Top { get; set; }
+        public float Width { get; set; }
+        public float Height { get; set; }
         public bool AutoRedraw { get; set; }
         public int BackColor { get; set; }
         public short DrawMode { get; set; }
