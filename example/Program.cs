@@ -3,6 +3,7 @@ using System;
 using BelreRio;
 using BelreRioServer;
 using VB;
+using VBRUN;
 
 // Drawing settings: copied from one picture box to another.
 object source = new PictureBox { BackColor = 0xFFFFFF, ForeColor = 0xFF, DrawWidth = 3, ScaleMode = 3, ScaleWidth = 320.5f, ScaleHeight = 240.25f };
@@ -51,6 +52,22 @@ foreach (var (name, ctl) in new[] { ("toolbar", toolbar), ("status bar", statusB
     Console.WriteLine($"Control layout: {name} {Rectangle(ctl)}");
 layout.RemoveAlignedCtl(ref tree, ref left);
 Console.WriteLine($"Control layout: document without the tree {Rectangle(document)}");
+
+// About dialog: its texts and a secret key, shown as text.
+TELTANORDlg_AppInfo about = new AppInfoDialog();
+string title = "About the example", version = "Version 1.0", description = "Each job of BelreRio on the stand-in server.";
+string copyright = "Copyright the example's authors", comments = "Press Ctrl+F12 for more.";
+about.set_Title(ref title);
+about.set_Version(ref version);
+about.set_Description(ref description);
+about.set_Copyright(ref copyright);
+about.set_Comments(ref comments);
+var keyDown = TELTANOR_AppInfoSecretKeyEvent.TELTANOR_AppInfoSecretKeyDown;
+var key = KeyCodeConstants.vbKeyF12;
+var shift = ShiftConstants.vbCtrlMask;
+about.SetSecretKeyInfo(ref keyDown, ref key, ref shift);
+about.Show();
+
 
 static string Rectangle(object ctl)
 {
