@@ -2,6 +2,7 @@
 using System;
 using BelreRio;
 using BelreRioServer;
+using stdole;
 using VB;
 using VBRUN;
 
@@ -68,6 +69,22 @@ var shift = ShiftConstants.vbCtrlMask;
 about.SetSecretKeyInfo(ref keyDown, ref key, ref shift);
 about.Show();
 
+// Picture clip: a 320 x 64 picture cut into 10 x 2 cells; paint cell 13, then a clip with its arguments left out.
+_TELTANORPictureClip clip = new PictureClip();
+StdPicture picture = new OlePicture(320, 64);
+int cols = 10, rows = 2, clipX = 64, clipY = 0, clipWidth = 64, clipHeight = 32;
+clip.set_Picture(ref picture);
+clip.set_Cols(ref cols);
+clip.set_Rows(ref rows);
+clip.set_ClipX(ref clipX);
+clip.set_ClipY(ref clipY);
+clip.set_ClipWidth(ref clipWidth);
+clip.set_ClipHeight(ref clipHeight);
+object destination = new PictureBox();
+clip.PaintCell(13, destination, 100, 50);
+clip.PaintClip(destination);
+foreach (var painted in ((PictureBox) destination).Painted)
+    Console.WriteLine($"Picture clip: painted {painted}");
 
 static string Rectangle(object ctl)
 {

@@ -1,6 +1,7 @@
 // Stand-in for a Visual Basic 6 PictureBox control, as callers hand one to the BelreRio server.
 namespace VB
 {
+    using System.Collections.Generic;
     using stdole;
 
     public class PictureBox
@@ -24,5 +25,18 @@ namespace VB
         public short ScaleMode { get; set; }
         public float ScaleTop { get; set; }
         public float ScaleWidth { get; set; }
+
+        /// <summary>
+        /// What each PaintPicture call painted: destination rectangle, source rectangle and opcode.
+        /// </summary>
+        public List<(float X1, float Y1, float Width1, float Height1, float X2, float Y2, float Width2, float Height2, int Opcode)> Painted { get; } = new List<(float, float, float, float, float, float, float, float, int)>();
+
+        /// <summary>
+        /// The stand-in draws nothing: it records the call.
+        /// </summary>
+        public void PaintPicture(StdPicture Picture, float X1, float Y1, float Width1, float Height1, float X2, float Y2, float Width2, float Height2, int Opcode)
+        {
+            Painted.Add((X1, Y1, Width1, Height1, X2, Y2, Width2, Height2, Opcode));
+        }
     }
 }
