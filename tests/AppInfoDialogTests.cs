@@ -1,7 +1,6 @@
 namespace BelreRio.Tests
 {
     using System;
-    using System.IO;
     using BelreRioServer;
     using Xunit;
 
@@ -18,18 +17,7 @@ namespace BelreRio.Tests
             dialog.set_Description(ref description);
             dialog.set_Version(ref version);
             dialog.set_Title(ref title);
-            var output = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                dialog.Show();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            string text = output.ToString();
+            string text = ConsoleOutput.Of(dialog.Show);
             int position = -1;
             foreach (string expected in new[] { title, version, description, copyright, comments })
             {

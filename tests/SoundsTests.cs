@@ -1,7 +1,6 @@
 namespace BelreRio.Tests
 {
     using System;
-    using System.IO;
     using BelreRioServer;
     using Xunit;
 
@@ -16,18 +15,7 @@ namespace BelreRio.Tests
             var undefined = (TELTANOR_SoundIndex) 5;
             Assert.True(sounds.IsValidIndex(ref defined));
             Assert.False(sounds.IsValidIndex(ref undefined));
-            var output = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(output);
-            try
-            {
-                sounds.Play(ref defined);
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            Assert.Contains("TELTANOR_SoundQuestion", output.ToString());
+            Assert.Contains("TELTANOR_SoundQuestion", ConsoleOutput.Of(() => sounds.Play(ref defined)));
             Assert.Throws<ArgumentOutOfRangeException>(() => sounds.Play(ref undefined));
         }
     }
