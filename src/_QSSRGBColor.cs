@@ -10,7 +10,7 @@ namespace BelreRio
     /// itself evaluates to the packed Int32 colour.
     /// </summary>
     [ComImport]
-    [Guid("44C3C61F-1DBA-43D2-B508-FC19CEE63161"), TypeLibType((short) 0x10d0), DefaultMember("Value")]
+    [Guid("44C3C61F-1DBA-43D2-B508-FC19CEE63161"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), DefaultMember("Value")]
     public interface _QSSRGBColor
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace BelreRio
     /// stay as they are.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10d0), Guid("2D635D2C-CDEE-4AAF-BAFB-729C6A8D25EA")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("2D635D2C-CDEE-4AAF-BAFB-729C6A8D25EA")]
     public interface _TELTANORControlLayout
     {
         [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -12,7 +12,7 @@ namespace BelreRio
     /// they are.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10d0), Guid("0EDDD6DD-0D79-401C-8AAC-CC9AE2C08038")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0EDDD6DD-0D79-401C-8AAC-CC9AE2C08038")]
     public interface _TELTANORDlg_AppInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030005)]
@@ -65,7 +65,7 @@ namespace BelreRio
     /// <summary>
     /// Event interface of TELTANORDlg_AppInfoClass, which declares no events.
     /// </summary>
-    [ComVisible(false), TypeLibType((short) 0x10)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __TELTANORDlg_AppInfo_Event
     {
     }

@@ -12,7 +12,7 @@ namespace BelreRio
     /// them.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10d0), Guid("6CC58528-79B3-460A-AB5B-D2AB648E4D21")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("6CC58528-79B3-460A-AB5B-D2AB648E4D21")]
     public interface _TELTANORDrawSettings
     {
         /// <summary>

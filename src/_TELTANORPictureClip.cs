@@ -11,7 +11,7 @@ namespace BelreRio
     /// unchanged for binding to work.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10d0), Guid("D5D05EE3-A36A-4C47-ADC8-0D3E53245296")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("D5D05EE3-A36A-4C47-ADC8-0D3E53245296")]
     public interface _TELTANORPictureClip
     {
         [DispId(0x6803000d), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace BelreRio
     /// COM interface that plays sounds chosen from the TELTANOR_SoundIndex enumeration.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x10d0), Guid("E814EFC1-0E0B-4727-878D-838FE45EDF08")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E814EFC1-0E0B-4727-878D-838FE45EDF08")]
     public interface _TELTANORSounds
     {
         /// <summary>
